@@ -32,8 +32,8 @@ internal class Module
     }
 
     /// <summary>
-    /// Keeps reading lines until one parses as a float; any parse failure, including end of input,
-    /// just asks again.
+    /// Keeps reading lines until one parses as a float; a line that fails to parse just asks again,
+    /// and end of input throws.
     /// </summary>
     public static float readr()
     {
@@ -44,6 +44,10 @@ internal class Module
         do
         {
             line = System.Console.ReadLine();
+            if (line == null)
+            {
+                throw new System.IO.EndOfStreamException();
+            }
             try
             {
                 result = float.Parse(line);

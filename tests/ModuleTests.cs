@@ -30,6 +30,7 @@ public class ModuleTests
     {
         Input($"abc\n\n{2.5f}\n");
         Assert.Equal(2.5f, Module.readr());
+        Assert.Throws<EndOfStreamException>(() => Module.readr());
     }
 
     [Fact]
