@@ -27,8 +27,7 @@ internal class Module
 
     public static char readch()
     {
-        char key = System.Console.ReadKey().KeyChar;
-        return key;
+        return System.Console.ReadKey().KeyChar;
     }
 
     /// <summary>
