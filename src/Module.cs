@@ -67,7 +67,6 @@ internal class Module
     {
         // Result is from 0 up to but not including max; max of 0 returns 0, and a negative max
         // throws. The shared generator must be assigned before the first call.
-        int value = randoom.Next(0, max);
-        return value;
+        return randoom.Next(0, max);
     }
 }
